@@ -3,19 +3,18 @@ using System;
 namespace priraria
 {
     /// <summary>
-    /// Persian solar date helpers. _Date and _Week are static, so the instance properties Date and
-    /// Week are shared by every FarsiDate object, and the last conversion overwrites them for all
-    /// of them.
+    /// Persian solar date helpers. Each FarsiDate object keeps the result of its own last
+    /// conversion in Date and Week.
     /// </summary>
     public class FarsiDate
     {
-        private static string _Date;
+        private string _Date;
         public string Date
         {
             get { return _Date; }
             set { _Date = value; }
         }
-        private static string _Week;
+        private string _Week;
         public string Week
         {
             get { return _Week; }
@@ -36,7 +35,7 @@ namespace priraria
         }
 
         /// <summary>
-        /// Writes the converted date and a weekday name into the shared static fields. If
+        /// Writes the converted date and a weekday name into this object's fields. If
         /// conversion throws, for example on a month outside 1..12, the exception is swallowed and
         /// the previous values stay.
         /// </summary>
