@@ -43,6 +43,7 @@ namespace priraria
         {
             try
             {
+                DateTime dt = new DateTime(iMiladiYear, iMiladiMonth, iMiladiDay);
                 int i;
                 int iShamsiMonth, iShamsiDay, iShamsiYear, G_day_no, H_day_no, G_day_no2, H_day_no2;
 
@@ -139,7 +140,6 @@ namespace priraria
                 // Years keep all four digits.
                 _Date = iShamsiYear.ToString("0#") + "/" + iShamsiMonth.ToString("0#") + "/" + iShamsiDay.ToString("0#");
 
-                DateTime dt = DateTime.Now;
                 switch (dt.DayOfWeek)
                 {
                     case DayOfWeek.Friday: _Week = "جمعه"; break;
@@ -162,6 +162,7 @@ namespace priraria
         {
             try
             {
+                DateTime dt = new DateTime(iMiladiYear, iMiladiMonth, iMiladiDay);
                 int i;
                 int JalaliDay, JalaliMonth, JalaliYear, G_day_no, H_day_no, G_day_no2, H_day_no2;
 
@@ -235,7 +236,6 @@ namespace priraria
 
                 ShamsiDate = JalaliYear.ToString("0#") + "/" + JalaliMonth.ToString("0#") + "/" + JalaliDay.ToString("0#");
 
-                DateTime dt = DateTime.Now;
                 switch (dt.DayOfWeek)
                 {
                     case DayOfWeek.Friday: ShamsiWeek = "جمعه"; break;
