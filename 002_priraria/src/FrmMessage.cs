@@ -711,6 +711,8 @@ namespace priraria
                 int NH = (int)((int)newH + 20);
                 //محاسبه ارتفاع جدید
                 lblmessage.AutoSize = false;
+                lblmessage.Width = 473;
+                lblmessage.Location = new Point(pnlmesage.Width - 84 - lblmessage.Width, lblmessage.Location.Y);
                 lblmessage.Height = NH;
                 pnlmesage.Height = lblmessage.Height + 10;
                 //جائیکه متن کوتاه باشد
