@@ -40,6 +40,7 @@ namespace priraria
             // ShowDialog blocks until the form closes, so result is read only after the user has
             // answered.
             mg.ShowDialog();
+            mg.Dispose();
 
             return result;
         }
@@ -53,6 +54,7 @@ namespace priraria
                 throw new Exception("اندازه قلم نمیتواند از 8.25 بزرگتر باشد");
             FrmMessage mg = new FrmMessage(Message, font, color);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
         public static DialogResult Show(string Message, string Title)
@@ -60,6 +62,7 @@ namespace priraria
             result = DialogResult.None;
             FrmMessage mg = new FrmMessage(Message, Title);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
 
@@ -70,6 +73,7 @@ namespace priraria
                 throw new Exception("اندازه قلم نمیتواند از 8.25 بزرگتر باشد");
             FrmMessage mg = new FrmMessage(Message, Title, font, color);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
         public static DialogResult Show(string Message, string Title, FMessageBoxButtons button)
@@ -77,6 +81,7 @@ namespace priraria
             result = DialogResult.None;
             FrmMessage mg = new FrmMessage(Message, Title, button);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
         public static DialogResult Show(string Message, string Title, FMessageBoxButtons button, Font font, Color color)
@@ -86,6 +91,7 @@ namespace priraria
                 throw new Exception("اندازه قلم نمیتواند از 8.25 بزرگتر باشد");
             FrmMessage mg = new FrmMessage(Message, Title, button, font, color);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
         public static DialogResult Show(string Message, string Title, FMessageBoxButtons button, FMessageBoxIcon icon)
@@ -93,6 +99,7 @@ namespace priraria
             result = DialogResult.None;
             FrmMessage mg = new FrmMessage(Message, Title, button, icon);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
         public static DialogResult Show(string Message, string Title, FMessageBoxButtons button, FMessageBoxIcon icon, Font font, Color color)
@@ -102,6 +109,7 @@ namespace priraria
                 throw new Exception("اندازه قلم نمیتواند از 8.25 بزرگتر باشد");
             FrmMessage mg = new FrmMessage(Message, Title, button, icon, font, color);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
         public static DialogResult Show(string Message, string Title, FMessageBoxButtons button, FMessageBoxIcon icon, FMessageBoxDefaultButton defaultbtn)
@@ -109,6 +117,7 @@ namespace priraria
             result = DialogResult.None;
             FrmMessage mg = new FrmMessage(Message, Title, button, icon, defaultbtn);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
         public static DialogResult Show(string Message, string Title, FMessageBoxButtons button, FMessageBoxIcon icon, FMessageBoxDefaultButton defaultbtn, FMessageBoxOptions option)
@@ -116,6 +125,7 @@ namespace priraria
             result = DialogResult.None;
             FrmMessage mg = new FrmMessage(Message, Title, button, icon, defaultbtn, option);
             mg.ShowDialog();
+            mg.Dispose();
             return result;
         }
     }
