@@ -757,7 +757,7 @@ namespace priraria
         /// the close. There are OK handlers for the OK and OK/Cancel sets, and Cancel handlers for
         /// each set that has Cancel.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnok1_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.OK;
             this.Close();
@@ -766,73 +766,73 @@ namespace priraria
         /// <summary>
         /// Bound to the abort button of the three-button set.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnabort1_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Abort;
             this.Close();
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void btnretry1_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Retry;
             this.Close();
         }
 
-        private void button7_Click(object sender, EventArgs e)
+        private void btncancel1_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Cancel;
             this.Close();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnok2_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void btnokcancel2_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Cancel;
             this.Close();
         }
 
-        private void button9_Click(object sender, EventArgs e)
+        private void btnretry3_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Retry;
             this.Close();
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btncancel3_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Cancel;
             this.Close();
         }
 
-        private void button10_Click(object sender, EventArgs e)
+        private void btnyes4_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Yes;
             this.Close();
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void btnno4_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.No;
             this.Close();
         }
 
-        private void button12_Click(object sender, EventArgs e)
+        private void btnyes5_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Yes;
             this.Close();
         }
 
-        private void button11_Click(object sender, EventArgs e)
+        private void btnno5_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.No;
             this.Close();
         }
 
-        private void button13_Click(object sender, EventArgs e)
+        private void btncancel5_Click(object sender, EventArgs e)
         {
             FarsiMessagbox.result = System.Windows.Forms.DialogResult.Cancel;
             this.Close();
@@ -932,7 +932,7 @@ namespace priraria
             this.btnok1.TabIndex = 0;
             this.btnok1.Text = "تایید";
             this.btnok1.UseVisualStyleBackColor = true;
-            this.btnok1.Click += new System.EventHandler(this.button1_Click);
+            this.btnok1.Click += new System.EventHandler(this.btnok1_Click);
             // 
             // pnlretryignorcancel
             // 
@@ -954,7 +954,7 @@ namespace priraria
             this.btncancel1.TabIndex = 2;
             this.btncancel1.Text = "انصراف";
             this.btncancel1.UseVisualStyleBackColor = true;
-            this.btncancel1.Click += new System.EventHandler(this.button7_Click);
+            this.btncancel1.Click += new System.EventHandler(this.btncancel1_Click);
             // 
             // btnretry1
             // 
@@ -964,7 +964,7 @@ namespace priraria
             this.btnretry1.TabIndex = 1;
             this.btnretry1.Text = "تلاش مجدد";
             this.btnretry1.UseVisualStyleBackColor = true;
-            this.btnretry1.Click += new System.EventHandler(this.button6_Click);
+            this.btnretry1.Click += new System.EventHandler(this.btnretry1_Click);
             // 
             // btnabort1
             // 
@@ -974,7 +974,7 @@ namespace priraria
             this.btnabort1.TabIndex = 0;
             this.btnabort1.Text = "صرف نظر";
             this.btnabort1.UseVisualStyleBackColor = true;
-            this.btnabort1.Click += new System.EventHandler(this.button2_Click);
+            this.btnabort1.Click += new System.EventHandler(this.btnabort1_Click);
             // 
             // pnlokcancel
             // 
@@ -995,7 +995,7 @@ namespace priraria
             this.btnokcancel2.TabIndex = 3;
             this.btnokcancel2.Text = "انصراف";
             this.btnokcancel2.UseVisualStyleBackColor = true;
-            this.btnokcancel2.Click += new System.EventHandler(this.button8_Click);
+            this.btnokcancel2.Click += new System.EventHandler(this.btnokcancel2_Click);
             // 
             // btnok2
             // 
@@ -1005,7 +1005,7 @@ namespace priraria
             this.btnok2.TabIndex = 0;
             this.btnok2.Text = "تایید";
             this.btnok2.UseVisualStyleBackColor = true;
-            this.btnok2.Click += new System.EventHandler(this.button3_Click);
+            this.btnok2.Click += new System.EventHandler(this.btnok2_Click);
             // 
             // pnlretrycancel
             // 
@@ -1026,7 +1026,7 @@ namespace priraria
             this.btncancel3.TabIndex = 4;
             this.btncancel3.Text = "انصراف";
             this.btncancel3.UseVisualStyleBackColor = true;
-            this.btncancel3.Click += new System.EventHandler(this.button4_Click);
+            this.btncancel3.Click += new System.EventHandler(this.btncancel3_Click);
             // 
             // btnretry3
             // 
@@ -1036,7 +1036,7 @@ namespace priraria
             this.btnretry3.TabIndex = 3;
             this.btnretry3.Text = "تلاش مجدد";
             this.btnretry3.UseVisualStyleBackColor = true;
-            this.btnretry3.Click += new System.EventHandler(this.button9_Click);
+            this.btnretry3.Click += new System.EventHandler(this.btnretry3_Click);
             // 
             // pnlyesno
             // 
@@ -1057,7 +1057,7 @@ namespace priraria
             this.btnno4.TabIndex = 4;
             this.btnno4.Text = "خیر";
             this.btnno4.UseVisualStyleBackColor = true;
-            this.btnno4.Click += new System.EventHandler(this.button5_Click);
+            this.btnno4.Click += new System.EventHandler(this.btnno4_Click);
             // 
             // btnyes4
             // 
@@ -1067,7 +1067,7 @@ namespace priraria
             this.btnyes4.TabIndex = 3;
             this.btnyes4.Text = "بله";
             this.btnyes4.UseVisualStyleBackColor = true;
-            this.btnyes4.Click += new System.EventHandler(this.button10_Click);
+            this.btnyes4.Click += new System.EventHandler(this.btnyes4_Click);
             // 
             // pnlyesnocancel
             // 
@@ -1089,7 +1089,7 @@ namespace priraria
             this.btncancel5.TabIndex = 5;
             this.btncancel5.Text = "انصراف";
             this.btncancel5.UseVisualStyleBackColor = true;
-            this.btncancel5.Click += new System.EventHandler(this.button13_Click);
+            this.btncancel5.Click += new System.EventHandler(this.btncancel5_Click);
             // 
             // btnno5
             // 
@@ -1099,7 +1099,7 @@ namespace priraria
             this.btnno5.TabIndex = 4;
             this.btnno5.Text = "خیر";
             this.btnno5.UseVisualStyleBackColor = true;
-            this.btnno5.Click += new System.EventHandler(this.button11_Click);
+            this.btnno5.Click += new System.EventHandler(this.btnno5_Click);
             // 
             // btnyes5
             // 
@@ -1109,7 +1109,7 @@ namespace priraria
             this.btnyes5.TabIndex = 3;
             this.btnyes5.Text = "بله";
             this.btnyes5.UseVisualStyleBackColor = true;
-            this.btnyes5.Click += new System.EventHandler(this.button12_Click);
+            this.btnyes5.Click += new System.EventHandler(this.btnyes5_Click);
             // 
             // imageList1
             // 
