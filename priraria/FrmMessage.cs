@@ -705,10 +705,10 @@ namespace priraria
             if (lblmessage.Width >= 473)
             {
                 //دادن عرض مودال ثابت
-                double divi = (double)lblmessage.Width / (double)473;
-                double newH = (double)lblmessage.Height * divi;
+                double divi = (double)lblmessage.Width / 473;
+                double newH = lblmessage.Height * divi;
                 //محاسبه ارتفاع حدودی متن
-                int NH = (int)((int)newH + 20);
+                int NH = (int)newH + 20;
                 //محاسبه ارتفاع جدید
                 lblmessage.AutoSize = false;
                 lblmessage.Width = 473;
