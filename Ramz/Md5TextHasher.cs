@@ -1,4 +1,3 @@
-using Ramz;
 using System;
 using System.Text;
 using System.Security.Cryptography;
@@ -10,13 +9,13 @@ namespace Ramz
     {
         public string Ramz_Sazi(string Str_Text)
         {
-            UTF8Encoding Ramz = new UTF8Encoding();
+            UTF8Encoding Utf8 = new UTF8Encoding();
             byte[] Ramzshode;
-            Ramzshode = Ramz.GetBytes(Str_Text);
-            MD5CryptoServiceProvider Ramzshodeh = new MD5CryptoServiceProvider();
-            Byte[] New_Str;
-            New_Str = Ramzshodeh.ComputeHash(Ramzshode);
-            return Regex.Replace(BitConverter.ToString(New_Str), "-", "").ToLower();
+            Ramzshode = Utf8.GetBytes(Str_Text);
+            MD5CryptoServiceProvider Md5 = new MD5CryptoServiceProvider();
+            Byte[] Hash;
+            Hash = Md5.ComputeHash(Ramzshode);
+            return Regex.Replace(BitConverter.ToString(Hash), "-", "").ToLower();
 
         }
     }
