@@ -25,9 +25,9 @@ namespace priraria
         /// Gregorian leap rule: centuries count only when divisible by 400, other years when
         /// divisible by 4. Example: 2000 and 2024 are leap, 1900 is not.
         /// </summary>
-        private static bool MiladiIsLeap(int tt)
+        private static bool MiladiIsLeap(int year)
         {
-            if ((tt % 100 == 0 && tt % 400 == 0) || (tt % 100 != 0 && tt % 4 == 0))
+            if ((year % 100 == 0 && year % 400 == 0) || (year % 100 != 0 && year % 4 == 0))
             {
                 return true;
             }
