@@ -45,7 +45,7 @@ namespace priraria
             {
                 DateTime dt = new DateTime(iMiladiYear, iMiladiMonth, iMiladiDay);
                 int i;
-                int iShamsiMonth, iShamsiDay, iShamsiYear, G_day_no, H_day_no, G_day_no2, H_day_no2;
+                int iShamsiMonth, iShamsiDay, iShamsiYear, G_day_no, H_day_no, H_day_no2;
 
                 // Day of the Gregorian year on which each month starts, counted from zero. The
                 // leap table adds one from March onward.
@@ -57,13 +57,11 @@ namespace priraria
                 H_day_no = 79;
                 if (MiladiIsLeap(iMiladiYear))
                 {
-                    G_day_no2 = G_month_leap[iMiladiMonth - 1];
-                    G_day_no = G_day_no2 + iMiladiDay;
+                    G_day_no = G_month_leap[iMiladiMonth - 1] + iMiladiDay;
                 }
                 else
                 {
-                    G_day_no2 = G_month[iMiladiMonth - 1];
-                    G_day_no = G_day_no2 + iMiladiDay;
+                    G_day_no = G_month[iMiladiMonth - 1] + iMiladiDay;
                 }
                 // Offset for days up to 79, which still belong to the Persian year that began in
                 // the previous Gregorian year. The offset is 11 when that previous year was a leap
@@ -164,7 +162,7 @@ namespace priraria
             {
                 DateTime dt = new DateTime(iMiladiYear, iMiladiMonth, iMiladiDay);
                 int i;
-                int JalaliDay, JalaliMonth, JalaliYear, G_day_no, H_day_no, G_day_no2, H_day_no2;
+                int JalaliDay, JalaliMonth, JalaliYear, G_day_no, H_day_no, H_day_no2;
 
                 int[] G_month = { 0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334 };
                 int[] G_month_leap = { 0, 31, 60, 91, 121, 152, 182, 213, 244, 274, 305, 335 };
@@ -172,13 +170,11 @@ namespace priraria
                 H_day_no = 79;
                 if (MiladiIsLeap(iMiladiYear))
                 {
-                    G_day_no2 = G_month_leap[iMiladiMonth - 1];
-                    G_day_no = G_day_no2 + iMiladiDay;
+                    G_day_no = G_month_leap[iMiladiMonth - 1] + iMiladiDay;
                 }
                 else
                 {
-                    G_day_no2 = G_month[iMiladiMonth - 1];
-                    G_day_no = G_day_no2 + iMiladiDay;
+                    G_day_no = G_month[iMiladiMonth - 1] + iMiladiDay;
                 }
                 if (MiladiIsLeap(iMiladiYear - 1)) H_day_no2 = 11; else H_day_no2 = 10;
 
@@ -257,7 +253,7 @@ namespace priraria
         public static void MiladiToShamsi(int iMiladiMonth, int iMiladiDay, int iMiladiYear, ref string ShamsiDate)
         {
             int i;
-            int JalaliDay, JalaliMonth, JalaliYear, G_day_no, H_day_no, G_day_no2, H_day_no2;
+            int JalaliDay, JalaliMonth, JalaliYear, G_day_no, H_day_no, H_day_no2;
 
             int[] G_month = { 0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334 };
             int[] G_month_leap = { 0, 31, 60, 91, 121, 152, 182, 213, 244, 274, 305, 335 };
@@ -265,13 +261,11 @@ namespace priraria
             H_day_no = 79;
             if (MiladiIsLeap(iMiladiYear))
             {
-                G_day_no2 = G_month_leap[iMiladiMonth - 1];
-                G_day_no = G_day_no2 + iMiladiDay;
+                G_day_no = G_month_leap[iMiladiMonth - 1] + iMiladiDay;
             }
             else
             {
-                G_day_no2 = G_month[iMiladiMonth - 1];
-                G_day_no = G_day_no2 + iMiladiDay;
+                G_day_no = G_month[iMiladiMonth - 1] + iMiladiDay;
             }
             if (MiladiIsLeap(iMiladiYear - 1)) H_day_no2 = 11; else H_day_no2 = 10;
 
